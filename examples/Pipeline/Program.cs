@@ -5,7 +5,6 @@ using IQMContracts;
 
 namespace Pipeline
 {
-    // Sends the numbers to the reciever it is wired to: the first step of the pipeline.
     class NumberSender : IIQMFeatureSignalSender<Data<float[]>>
     {
         public NumberReciever Target { get; set; }
@@ -107,18 +106,16 @@ namespace Pipeline
         {
             var source = new DataSource<string[]> { DataInput = args };
             source.CheckConsistensy();
-            if (source.DataInput.Length == 0
-                || !source.DataInput.All(a => float.TryParse(a, NumberStyles.Float, CultureInfo.InvariantCulture, out _)))
+            var values = source.DataInput
+                .Select(a => float.TryParse(a, NumberStyles.Float, CultureInfo.InvariantCulture, out var n) ? n : float.NaN)
+                .ToArray();
+            if (values.Length == 0 || values.Any(float.IsNaN))
             {
                 Console.Error.WriteLine("usage: Pipeline <number> [<number> ...]");
                 return 1;
             }
 
-            var numbers = new Data<float[]>
-            {
-                DataValue = source.DataInput.Select(a => float.Parse(a, CultureInfo.InvariantCulture)).ToArray(),
-                DataSize = (ulong)source.DataInput.Length,
-            };
+            var numbers = new Data<float[]> { DataValue = values, DataSize = (ulong)values.Length };
             var reciever = new NumberReciever();
             var sender = new NumberSender { Target = reciever };
             var processing = new MeanProcessing();
