@@ -122,8 +122,7 @@ namespace Pipeline
             var output = new ConsoleOutput();
 
             sender.SendSignal(numbers);
-            processing.ProcessingData = reciever.RecieveSignal();
-            output.Metric = processing.CalculateMetric(processing.ProcessingData);
+            output.Metric = processing.CalculateMetric(reciever.RecieveSignal());
             output.Present();
             return 0;
         }
